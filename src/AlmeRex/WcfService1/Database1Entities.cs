@@ -12,7 +12,6 @@ namespace WcfService1
     
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
         }
     
         public DbSet<partner_pref> partner_pref { get; set; }

@@ -1,0 +1,3 @@
+CREATE TABLE user_info (id INTEGER PRIMARY KEY);
+CREATE TABLE user_detail_info (id INTEGER PRIMARY KEY);
+CREATE TABLE partner_pref (id INTEGER PRIMARY KEY);

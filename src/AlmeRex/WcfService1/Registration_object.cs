@@ -1,0 +1,9 @@
+namespace WcfService1
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public class Registration_object
+    {
+    }
+}
