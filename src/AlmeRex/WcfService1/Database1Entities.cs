@@ -1,7 +1,6 @@
 namespace WcfService1
 {
     using System.Data.Entity;
-    using System.Data.Entity.Infrastructure;
     
     public class Database1Entities : DbContext
     {
